@@ -1,0 +1,7 @@
+namespace SydaTia.Game
+{
+	public interface IBaseHandler
+	{
+		void handler(int amount, params object[] param);
+	}
+}
