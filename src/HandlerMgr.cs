@@ -22,12 +22,10 @@ namespace SydaTia.Game
         {
 			IBaseHandler handler = null;
 			m_DicHandler.TryGetValue(className, out handler);
-			// A null handler from CreateHandler is stored too, so the next call's Add throws on
-			// the duplicate key.
 			if(handler == null)
             {
 				handler = className.CreateHandler<IBaseHandler>();
-				m_DicHandler.Add(className, handler);
+				m_DicHandler[className] = handler;
 			}
 			return handler;
         }
