@@ -10,7 +10,7 @@ namespace SydaTia.Game
 		/// </summary>
 		public void handler(int amount,params object[] param)
         {
-			TSingleton<EventSystem>.S.Send<EventID>(EventID.OnTicketsFly, amount);
+			TSingleton<EventSystem>.S.Send(EventID.OnTicketsFly, amount);
 		}
 	}
 }
